@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class PlayerMovement : MonoBehaviour
 {
+	private CharacterController characterController;
+
 	private void Start ()
     {
         characterController = GetComponent<CharacterController>();
