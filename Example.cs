@@ -6,9 +6,12 @@ using UnityEngine;
 // Does the engine's part: a frame per input line.
 var player = new PlayerMovement();
 player.SendMessage("Start");
+Camera.main = player.GetComponent<Camera>();
+var billboard = new CameraFacingBillboard();
 while (Console.ReadLine()?.Split(' ') is [var horizontal, var vertical])
 {
 	Input.GetAxis = axis => float.Parse(axis == "Horizontal" ? horizontal : vertical);
 	player.SendMessage("Update");
-	Console.WriteLine($"{player.transform.position:F1} {player.transform.forward:F1}");
+	billboard.SendMessage("Update");
+	Console.WriteLine($"{player.transform.position:F1} {billboard.transform.forward:F1}");
 }

@@ -32,6 +32,8 @@ public class MonoBehaviour
 	public void SendMessage(string methodName) => ((Action)Delegate.CreateDelegate(typeof(Action), this, methodName))();
 }
 
+public class Camera : MonoBehaviour { public static Camera main; }
+
 public class CharacterController : MonoBehaviour
 {
 	public void SimpleMove(Vector3 speed) => transform.position += new Vector3(speed.X, 0, speed.Z) * Time.deltaTime;
